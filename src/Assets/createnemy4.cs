@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class createnemy4 : scener {
+
+	public GameObject newenemy1;
+	public GameObject newenemy2;
+	public GameObject newenemy3;	
+	public GameObject newenemy4;
+	void Update () {
+	}
+	//创造队伍的方法
+	public void creater(GameObject creater,float change_x,float change_y){
+		Instantiate (creater, new Vector3(transform.position.x+change_x, transform.position.y+change_y, transform.position.z), transform.rotation);
+		if (creater == newenemy1) {
+			scener.fullscore += 50;
+		} else if (creater == newenemy2) {
+			scener.fullscore += 100;		
+		} else if (creater == newenemy3) {
+			scener.fullscore += 150;		
+		} else if (creater == newenemy4) {
+			scener.fullscore += 200;		
+		}
+	}
+    //第四种生产的第一支队伍
+	public void createteam401(){
+	   creater(newenemy4, 0, 0);
+	}
+    //第四种生产的第二支队伍
+	public void createteam402(){
+	   creater(newenemy4, 2, 0);
+	   creater(newenemy4, -2, 0);
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class createnemys2 : doneteam {
+	int forwin = 0;
+	public GameObject win;
+	public float timer = 100;
+	float littletimer = 2;
+	void Start () {
+		ifwin = false;
+	}
+	void Update () {
+		timer -= Time.deltaTime;
+		if (timer < 100 && timer > 80) {
+			littletimer -= Time.deltaTime;
+			if (littletimer < 0) {
+				done(Random.Range (1, 6));
+				littletimer = 2;
+
+			}
+		}
+		if (timer < 80 && timer > 50) {
+			littletimer -= Time.deltaTime;
+			if (littletimer < 0) {
+				done(Random.Range (7, 12));
+				littletimer = 2;
+			}
+		}
+		if (timer < 50 && timer > 30) {
+			littletimer -= Time.deltaTime;
+			if (littletimer < 0) {
+				done(Random.Range (13, 17));
+				littletimer = 2;
+			}
+		}
+		if (timer < 30 && timer > 0) {
+			littletimer -= Time.deltaTime;
+			if (littletimer < 0) {
+				done(Random.Range (18, 22));
+				littletimer = 2;
+			}
+		}if (timer < -3 && playerlife > 0) {
+			forwin++;
+			if (forwin == 1) {
+				Instantiate (win);
+				ifwin = true;
+				level.level3 = true;
+			}
+		}
+	}
+}
