@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class introduction : level {
+public partial class introduction : level {
 	public Texture introduce1;
 	public Texture start;
 	public Texture back;
