@@ -45,11 +45,14 @@ public static class scenes {
 		place (p, 0, -4);
 		var lose = make ("lose");
 		lose.AddComponent<lose> ();
+		var pause = make ("pause");
+		pause.AddComponent<pause> ();
 		var win = make ("win");
 		var s = make ("scener");
 		foreach (var g in new[] { s, win }) {
 			var c = (scener)g.AddComponent (g == s ? typeof (scener) : typeof (win));
 			c.lose = lose;
+			c.pause = pause;
 			c.lastscene = order[System.Math.Max (at - 1, 0)];
 			c.nextscene = order[at + 1];
 		}

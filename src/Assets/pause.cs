@@ -15,7 +15,8 @@ public class pause : scener {
 	{
 		if(GUI.Button(new Rect(Screen.width/2-125,Screen.height/2-25,100,50),"返回"))
 		{
-			
+			Time.timeScale=1;
+			Destroy(gameObject);
 		}
 		if(GUI.Button(new Rect(Screen.width/2+25,Screen.height/2-25,100,50),"退出"))
 		{

@@ -7,6 +7,7 @@ public class scener : level {
 	public static int playerlife=10;
 	public bool ifwin=false;
 	public GameObject lose;
+	public GameObject pause;
 	private int die;
 	public string nextscene="fly1";
 	public string lastscene="fly1";
@@ -14,6 +15,7 @@ public class scener : level {
 	// Use this for initialization
 	void Start () {
 		ifwin=false;
+		Time.timeScale=1;
 	}
 	
 	// Update is called once per frame
@@ -22,6 +24,10 @@ public class scener : level {
 			die++;
 			if (die==1)
 				Instantiate(lose);
+		}
+		if(Input.GetKeyUp("escape")){
+			Instantiate(pause);
+			Time.timeScale=0;
 		}
 		if(Input.GetKeyUp("x")){
 			

@@ -46,7 +46,8 @@ namespace UnityEngine {
 	}
 
 	public static class Time {
-		public static float deltaTime { get { return 1 / 60f; } }
+		public static float timeScale = 1;
+		public static float deltaTime { get { return timeScale / 60; } }
 	}
 
 	// what the host holds: axes, the key released, a click's point, the object under the mouse
