@@ -67,6 +67,7 @@ public static class scenes {
 		e.newenemy2 = enemy (2, explosion, fire);
 		e.newenemy3 = enemy (3, explosion, fire);
 		e.newenemy4 = enemy (4, explosion, fire);
+		// each spawner declares a win of its own
 		e.GetType ().GetField ("win").SetValue (e, win);
 		var d = e as doneteam;
 		if (d != null) {
