@@ -33,6 +33,11 @@ public class jobs {
 		return GUI.drawn.Any (d => d.text == text);
 	}
 
+	// the loaded level's spawner: its timer past the end, where a win is decided
+	static void run_out_the_timer () {
+		((dynamic)one ("createnemys" + Application.loadedLevelName[3]).GetComponent<scener> ()).timer = -3.5f;
+	}
+
 	static void dirty () {
 		scener.score = 50;
 		scener.fullscore = 200;
@@ -255,7 +260,7 @@ public class jobs {
 		var order = new[] { "fly1", "fly2", "fly3", "fly4", "fly6", "fly5", "fly7", "introduction" };
 		for (int i = 0; i < 7; i++) {
 			load (order[i]);
-			((dynamic)one ("createnemys" + order[i][3]).GetComponent<scener> ()).timer = -3.5f;
+			run_out_the_timer ();
 			host.run ("wait 0.1");
 			Assert.Single (all ("win"));
 			dirty ();
@@ -266,11 +271,11 @@ public class jobs {
 		Assert.True (level.level2 && level.level3 && level.level4 && level.level5 && level.level6 && level.level7);
 		load ("fly2");
 		scener.playerlife = 0;
-		((dynamic)one ("createnemys2").GetComponent<scener> ()).timer = -3.5f;
+		run_out_the_timer ();
 		host.run ("wait 0.1");
 		Assert.Empty (all ("win"));
 		load ("fly2");
-		((dynamic)one ("createnemys2").GetComponent<scener> ()).timer = -3.5f;
+		run_out_the_timer ();
 		host.run ("wait 0");
 		var p = one ("player");
 		dirty ();
