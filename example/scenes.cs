@@ -72,7 +72,7 @@ public static class scenes {
 		var d = e as doneteam;
 		if (d != null) {
 			d.ForgiveLife = make ("ForgiveLife", "Untagged", 0.5f);
-			d.ForgiveLife.AddComponent<giveLife> ().speed = 0.03f;
+			d.ForgiveLife.AddComponent<giveLife> ().speed = 1.8f;
 			d.ForgiveBullet = make ("ForgiveBullet", "Untagged", 0.5f);
 			d.ForgiveBullet.AddComponent<giveBullet> ();
 		}
@@ -84,7 +84,7 @@ public static class scenes {
 		var g = make ("newenemy" + life, "enemy", 0.5f);
 		var e = g.AddComponent<enemy> ();
 		e.life = life;
-		e.speed = 0.03f;
+		e.speed = 1.8f;
 		e.explosion = explosion;
 		if (life > 1) {
 			e.bullet = 1;

@@ -13,7 +13,7 @@ public class createnemys2 : doneteam {
 		if (timer < 100 && timer > 80) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (1, 6));
+				done(Random.Range (1, 7));
 				littletimer = 2;
 
 			}
@@ -21,21 +21,21 @@ public class createnemys2 : doneteam {
 		if (timer < 80 && timer > 50) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (7, 12));
+				done(Random.Range (7, 13));
 				littletimer = 2;
 			}
 		}
 		if (timer < 50 && timer > 30) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (13, 17));
+				done(Random.Range (13, 18));
 				littletimer = 2;
 			}
 		}
 		if (timer < 30 && timer > 0) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (18, 22));
+				done(Random.Range (18, 23));
 				littletimer = 2;
 			}
 		}if (timer < -3 && playerlife > 0) {

@@ -13,14 +13,14 @@ public class createnemys3 : doneteam {
 		if (timer < 100 && timer > 50) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {			
-				donefor3(Random.Range (1, 4));
+				donefor3(Random.Range (1, 5));
 				littletimer = 0.7f;
 			}
 		}
 		if (timer < 50 && timer > 0) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {				
-				donefor3(Random.Range (5, 8));
+				donefor3(Random.Range (5, 9));
 				littletimer = 0.7f;
 			}
 		}

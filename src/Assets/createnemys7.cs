@@ -20,7 +20,7 @@ public class createnemys7 : doneteam {
 		if (timer < 50 && timer > 0) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				donefor7(Random.Range (0, 7));
+				donefor7(Random.Range (0, 9));
 				littletimer = 1;
 			}
 		}

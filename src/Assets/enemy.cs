@@ -19,7 +19,7 @@ public class enemy : scener {
 	bool fire;
 	
 	void Update () {
-		transform.Translate (0, -speed, 0);
+		transform.Translate (0, -speed*Time.deltaTime, 0);
 		//飞出屏幕自动销毁
 		if (this.transform.position.y < -6||life<=0) {
 			if(life<=0){			

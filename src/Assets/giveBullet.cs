@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class giveBullet : player  {
-	public float speed = 0.03f;
+	public float speed = 1.8f;
 	
 	// Update is called once per frame
 	void Update () {
-		transform.Translate(0, -speed, 0);
+		transform.Translate(0, -speed*Time.deltaTime, 0);
 		
 		if (this.transform.position.y < -6) {			
 			Destroy(this.gameObject);		

@@ -5,7 +5,7 @@ public class giveLife : scener {
 	public float speed = 1;
 	// Update is called once per frame
 	void Update () {
-		transform.Translate(0, -speed, 0);
+		transform.Translate(0, -speed*Time.deltaTime, 0);
 		//掉出屏幕后销毁
 		if (this.transform.position.y < -6) {			
 			Destroy(this.gameObject);		
