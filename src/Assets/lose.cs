@@ -21,7 +21,7 @@ public class lose : scener {
 			Application.LoadLevel("introduction");
 			score=0;
 			fullscore=1;
-			playerlife=10;;
+			playerlife=10;
 			ifwin=false;
 		}
 	}

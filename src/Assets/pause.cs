@@ -23,7 +23,7 @@ public class pause : scener {
 			Application.LoadLevel("introduction");
 			score=0;
 			fullscore=1;
-			playerlife=10;;
+			playerlife=10;
 		}
 
 	}

@@ -31,7 +31,7 @@ public class win : scener
 				Application.LoadLevel("introduction");
 			score=0;
 			fullscore =1;
-			playerlife=10;;
+			playerlife=10;
 			ifwin=false;
 		}
 	}
