@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class introductionChinese : introduction {
+public class introductionChinese : introduction {
 	
 	public GUISkin guiSkin;
 	void OnGUI()
