@@ -9,15 +9,15 @@ public class createnemy4 : scener {
 	void Update () {
 	}
 	//创造队伍的方法
-	public void creater(GameObject creater,float change_x,float change_y){
-		Instantiate (creater, new Vector3(transform.position.x+change_x, transform.position.y+change_y, transform.position.z), transform.rotation);
-		if (creater == newenemy1) {
+	public void creater(GameObject prefab,float change_x,float change_y){
+		Instantiate (prefab, new Vector3(transform.position.x+change_x, transform.position.y+change_y, transform.position.z), transform.rotation);
+		if (prefab == newenemy1) {
 			scener.fullscore += 50;
-		} else if (creater == newenemy2) {
+		} else if (prefab == newenemy2) {
 			scener.fullscore += 100;		
-		} else if (creater == newenemy3) {
+		} else if (prefab == newenemy3) {
 			scener.fullscore += 150;		
-		} else if (creater == newenemy4) {
+		} else if (prefab == newenemy4) {
 			scener.fullscore += 200;		
 		}
 	}
