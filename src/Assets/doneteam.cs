@@ -8,177 +8,177 @@ public class doneteam : createnemy1 {
 	void Update () {
 	}
 	//第一个Boss关的生产模式
-    public void done(int input){
-		if (input == 1) {
+    public void done(int pattern){
+		if (pattern == 1) {
 			createteam101();
 			createteam103();
-		} else if (input == 2) {	
+		} else if (pattern == 2) {	
 			createteam103();
 			createteam201();
-		} else if (input == 3) {
+		} else if (pattern == 3) {
 			createteam101();
 			createteam301();
-		} else if (input == 4) {
+		} else if (pattern == 4) {
 			createteam101();		
-		}else if (input == 5) {
+		}else if (pattern == 5) {
 			createteam102();		
-		}else if (input == 6) {	
+		}else if (pattern == 6) {	
 			createteam103();		
-		}if (input == 7) {
+		}if (pattern == 7) {
 			createteam102();
 			createteam202();
-		} else if (input == 8) {
+		} else if (pattern == 8) {
 			createteam103();
 			createteam202();
-		} else if (input == 9) {
+		} else if (pattern == 9) {
 			createteam201();
 			createteam301();		
-		}else if (input == 10) {
+		}else if (pattern == 10) {
 			createteam301();
 			createteam202();		
-		}else if (input == 11) {
+		}else if (pattern == 11) {
 			createteam201();		
-		}else if (input == 12) {
+		}else if (pattern == 12) {
 			createteam202();		
-		}else if (input == 13) {
+		}else if (pattern == 13) {
 			createteam101();
 			createteam302();		
-		}else if (input == 14) {
+		}else if (pattern == 14) {
 			createteam102();
 			createteam302();		
-		}else if (input == 15) {	
+		}else if (pattern == 15) {	
 			createteam103();
 			createteam302();
-		}else if (input == 16) {
+		}else if (pattern == 16) {
 			createteam301();
-		}else if (input == 17) {	
+		}else if (pattern == 17) {	
 			createteam302();		
-		}else if (input == 18) {	
+		}else if (pattern == 18) {	
 			createteam301();
 			createteam402();		
-		}else if (input == 19) {
+		}else if (pattern == 19) {
 			createteam401();
 			createteam102();
-		}else if (input == 20) {
+		}else if (pattern == 20) {
 			createteam302();
 			createteam402();
-		} else if (input == 21) {
+		} else if (pattern == 21) {
 			createteam401();
-		} else if (input == 22) {
+		} else if (pattern == 22) {
 			createteam402();
 		}	
      }
 	//第三关的生产模式
-    public void donefor3(int input){
-		if(input==0){
+    public void donefor3(int pattern){
+		if(pattern==0){
 			creater(ForgiveLife, Random.Range (-7,8), 0);		
-		}if (input == 1) {
+		}if (pattern == 1) {
 			creater(newenemy1,Random.Range (-7,7),Random.Range (1,4));
 		}
-		if (input == 2) {
+		if (pattern == 2) {
 			creater(newenemy1, Random.Range (-7,7),Random.Range (1,4));
 		}
-		if (input == 3) {
+		if (pattern == 3) {
 			creater(newenemy2, Random.Range (-7,7), Random.Range (1,4));
 		}
-		if (input == 4) {
+		if (pattern == 4) {
 			creater(newenemy3, Random.Range (-7,7), Random.Range (1,4));
 		}
-		if (input == 5) {
+		if (pattern == 5) {
 			creater(newenemy3, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 6) {
+		if (pattern == 6) {
 			creater(newenemy4, Random.Range (-7,7), Random.Range (1,4));
 		}
-		if (input == 7) {
+		if (pattern == 7) {
 			creater(newenemy2, Random.Range (-7,7), Random.Range (1,4));
 			creater(newenemy4, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 8) {
+		if (pattern == 8) {
 			creater(newenemy4, Random.Range (-7,7), Random.Range (1,4));
 		}
 		
 	}
    //第六关的生产模式
-    public void donefor6(int input){
-		if(input==0){
+    public void donefor6(int pattern){
+		if(pattern==0){
 			creater(ForgiveLife, Random.Range (-7,8), 2);			
 			}
-		if (input == 1) {
+		if (pattern == 1) {
 			createteam101();
 		}
-		if (input == 3) {
+		if (pattern == 3) {
 			createteam103();
 		}
-		if (input == 5) {
+		if (pattern == 5) {
 			createteam202();
 		}
-		if (input == 6) {
+		if (pattern == 6) {
 			creater(ForgiveBullet,Random.Range (-7,8), 2);
 		}
-		if (input == 7) {
+		if (pattern == 7) {
 			creater(newenemy1, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 8) {
+		if (pattern == 8) {
 			creater(newenemy3, Random.Range (-7,7), Random.Range (1,4));
 		}
-		if (input == 9) {
+		if (pattern == 9) {
 			creater(newenemy2, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 10) {
+		if (pattern == 10) {
 			creater(newenemy3, Random.Range (-7,7), Random.Range (1,4));
 		}
-		if (input == 11) {
+		if (pattern == 11) {
 			creater(newenemy3, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 13) {
+		if (pattern == 13) {
 			createteam103();
 			}
-		if (input == 14) {
+		if (pattern == 14) {
 			creater(newenemy4, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if(input==16){
+		if(pattern==16){
 			creater(ForgiveBullet,Random.Range (-7,8), 2);
 		}
-		if(input==17){
+		if(pattern==17){
 			creater(newenemy1, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if(input==19){
+		if(pattern==19){
 			creater(newenemy4, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if(input==20){
+		if(pattern==20){
 			creater(ForgiveLife, Random.Range (-7,8), 2);
 		}
 		
 	}
    //第七关的生产模式
-    public void donefor7(int input){
-		if (input == 0) {
+    public void donefor7(int pattern){
+		if (pattern == 0) {
 			creater(ForgiveBullet,Random.Range (-7,8), 2);
 		}
-		if (input == 1) {
+		if (pattern == 1) {
 			createteam101();
 		}
-		if (input == 2) {
+		if (pattern == 2) {
 			createteam102();
 		}
-		if (input == 3) {
+		if (pattern == 3) {
 			createteam103();
 		}
-		if (input == 4) {
+		if (pattern == 4) {
 			createteam201();
 		}
-		if (input == 5) {
+		if (pattern == 5) {
 			createteam202();
 		}
-		if (input == 6) {
+		if (pattern == 6) {
 			createteam201();
 			creater(ForgiveBullet,Random.Range (-7,8), 2);	
 		}
-		if (input == 7) {
+		if (pattern == 7) {
 			creater(newenemy4, Random.Range (-7,7), Random.Range (0,3));
 		}
-		if (input == 8) {	
+		if (pattern == 8) {	
 			creater(newenemy4, Random.Range (-7,7), Random.Range (1,4));
 		}
 	}
