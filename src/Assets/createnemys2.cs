@@ -13,7 +13,7 @@ public class createnemys2 : doneteam {
 		if (timer < 100 && timer > 80) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (1, 7));
+				donefor2(Random.Range (1, 7));
 				littletimer = 2;
 
 			}
@@ -21,21 +21,21 @@ public class createnemys2 : doneteam {
 		if (timer < 80 && timer > 50) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (7, 13));
+				donefor2(Random.Range (7, 13));
 				littletimer = 2;
 			}
 		}
 		if (timer < 50 && timer > 30) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (13, 18));
+				donefor2(Random.Range (13, 18));
 				littletimer = 2;
 			}
 		}
 		if (timer < 30 && timer > 0) {
 			littletimer -= Time.deltaTime;
 			if (littletimer < 0) {
-				done(Random.Range (18, 23));
+				donefor2(Random.Range (18, 23));
 				littletimer = 2;
 			}
 		}if (timer < -3 && playerlife > 0) {

@@ -8,7 +8,7 @@ public class doneteam : createnemy1 {
 	void Update () {
 	}
 	//第一个Boss关的生产模式
-    public void done(int pattern){
+    public void donefor2(int pattern){
 		if (pattern == 1) {
 			createteam101();
 			createteam103();
