@@ -9,8 +9,8 @@ public class createnemy4 : scener {
 	void Update () {
 	}
 	//创造队伍的方法
-	public void creater(GameObject prefab,float change_x,float change_y){
-		Instantiate (prefab, new Vector3(transform.position.x+change_x, transform.position.y+change_y, transform.position.z), transform.rotation);
+	public void creater(GameObject prefab,float offset_x,float offset_y){
+		Instantiate (prefab, new Vector3(transform.position.x+offset_x, transform.position.y+offset_y, transform.position.z), transform.rotation);
 		if (prefab == newenemy1) {
 			scener.fullscore += 50;
 		} else if (prefab == newenemy2) {
