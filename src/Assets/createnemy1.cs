@@ -33,7 +33,7 @@ public class createnemy1 : createnemy2 {
 	//第一种生产的第三支队伍
 	  public void createteam103 () {
 		creater(newenemy1, -4, 0);
-		creater(newenemy1, -4f, 2);		
+		creater(newenemy1, -4, 2);		
 		creater(newenemy1, -4, 6);
 		creater(newenemy1, -2, 0);
 		creater(newenemy1, -2, 2);
